@@ -158,7 +158,7 @@ public partial class Application : System.Web.UI.Page
 			 txtDegreePass.Text, txtDegreePercentag.Text, txtDegreeBoard.Text,
 			 DropDownList6.SelectedItem.Text, txtDegreePassYear.Text,
 			 txtPostGraPercentage.Text, txtPostGraBoard.Text, txtOthers.Text,
-			 txtOthersPassYear.Text, txtOthersPassYear.Text, txtOthersBoard.Text,
+			 txtOthersPassYear.Text, txtOthersPercentage.Text, txtOthersBoard.Text,
 			 txtBackgroungAndExperience.Text, txtEmoluments.Text, txtSalary.Text,
 			 txtReasonToLeave.Text, txtNoticeBoard.Text, ChSpeak2, ChRead2,
 			 ChWrite2, ChSpeak3, ChRead3, ChWrite3, ChSpeak4, ChRead4, ChWrite4,
