@@ -20,6 +20,8 @@ static class Site
 
     public static string Get(string url) => http.GetStringAsync(url).Result;
 
+    public static byte[] GetBytes(string url) => http.GetByteArrayAsync(url).Result;
+
     public static string Sql(string sql)
     {
         var psi = new ProcessStartInfo("sqlite3", new[] { Path.Combine(Root, "src/App_Data/society.db"), sql })
