@@ -24,7 +24,7 @@ static class Site
 
     public static string Sql(string sql)
     {
-        var psi = new ProcessStartInfo("sqlite3", new[] { Path.Combine(Root, "src/App_Data/society.db"), sql })
+        var psi = new ProcessStartInfo("sqlite3", new[] { "-cmd", ".timeout 10000", Path.Combine(Root, "src/App_Data/society.db"), sql })
             { RedirectStandardOutput = true };
         using var p = Process.Start(psi);
         string output = p.StandardOutput.ReadToEnd().Trim();

@@ -67,8 +67,14 @@ namespace ClassLibrary.model
                 cmd.Parameters.AddWithValue("?", value);
             }
             cmd.ExecuteNonQuery();
+            // The photo name is unique to an application (checkIsPhotoExist), so it finds the new one.
+            OleDbCommand idCmd = new OleDbCommand("select max(RecruitmentId) from Application where Photo=?", objConn);
+            idCmd.Parameters.AddWithValue("@Photo", photo);
+            OleDbDataReader dr = idCmd.ExecuteReader();
+            dr.Read();
+            int recruitmentId = Convert.ToInt32(dr[0]);
             objConn.Close();
-            return Convert.ToInt32(getMaxRecuitId().Rows[0]["MaxRecruitmentId"]);
+            return recruitmentId;
         }
 
         public string[,] sendApplicationDetails(int applicationNo)
