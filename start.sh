@@ -21,8 +21,9 @@ dotnet build src/BrameTro.csproj -nologo -v q
 [ -d stubs/node_modules ] || (cd stubs && npm ci --no-audit --no-fund --silent)
 
 mkdir -p "$RUN/mail" "$RUN/logs"
+# Its own subject, so that the certificates of other checkouts in Mono's store do not stand in for it.
 if [ ! -f "$RUN/cert.pem" ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Mail stand-in $RANDOM$RANDOM/CN=localhost" \
         -addext subjectAltName=DNS:localhost -keyout "$RUN/key.pem" -out "$RUN/cert.pem" 2>/dev/null
     cert-sync --quiet --user "$RUN/cert.pem"
 fi
