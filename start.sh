@@ -8,7 +8,7 @@ FCGI_PORT=${FCGI_PORT:-9081} MAIL_PORT=2525   # MAIL_PORT as in src/Web.config
 
 missing=()
 for c in mono:mono-complete fastcgi-mono-server4:mono-fastcgi-server4 nginx:nginx-light sqlite3:sqlite3 \
-         openssl:openssl node:nodejs npm:npm; do
+         openssl:openssl node:nodejs npm:nodejs; do
     command -v "${c%%:*}" >/dev/null || missing+=("${c#*:}")
 done
 if [ ${#missing[@]} -gt 0 ]; then
