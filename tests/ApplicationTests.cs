@@ -31,15 +31,11 @@ public class ApplicationTests
         ["txtPaybleAt"] = "Dharwad", ["btnSubmit"] = "Submit",
     };
 
-    public static string Submit(Dictionary<string, string> form, string photo, byte[] bytes = null) =>
+    public static string Submit(Dictionary<string, string> form, string photo) =>
         Site.Post("BrameTro/Application.aspx", Site.Get("BrameTro/Application.aspx"), form,
-            photo == null ? null : "photoUpload", photo, bytes ?? Jpeg);
+            photo == null ? null : "photoUpload", photo, Jpeg);
 
-    public static string Apply(string name, string photo)
-    {
-        string page = Submit(Form(name), photo);
-        return Site.Text(page, "AppNo");
-    }
+    public static string Apply(string name, string photo) => Site.Text(Submit(Form(name), photo), "AppNo");
 
     [Fact]
     public void SubmitStoresTheApplicationSavesThePhotoAndMailsTheApplicant()
