@@ -20,7 +20,7 @@ dotnet build src/BrameTro.csproj -nologo -v q
 [ -f src/App_Data/society.db ] || sqlite3 src/App_Data/society.db < src/App_Data/schema.sql
 [ -d stubs/node_modules ] || (cd stubs && npm ci --no-audit --no-fund --silent)
 
-mkdir -p "$RUN/mail" "$RUN/logs"
+mkdir -p "$RUN/logs"   # the mail stand-in makes run/mail itself
 # Its own subject, so that the certificates of other checkouts in Mono's store do not stand in for it.
 if [ ! -f "$RUN/cert.pem" ]; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Mail stand-in $RANDOM$RANDOM/CN=localhost" \

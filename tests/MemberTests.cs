@@ -20,8 +20,8 @@ public class MemberTests
     [Fact]
     public void ChoosingADistrictShowsItsChartAndItsOwnMembersInEachList()
     {
-        string type = Site.Sql("insert into Type (TypeName) values ('" + Site.Unique("Dairy type ") + "'); select last_insert_rowid();");
-        string typeName = Site.Sql("select TypeName from Type where TypeID = " + type);
+        string typeName = Site.Unique("Dairy type ");
+        string type = Site.Sql("insert into Type (TypeName) values ('" + typeName + "'); select last_insert_rowid();");
         string north = Site.Unique("North "), south = Site.Unique("South ");
         string northId = District(north, 100, type);
         District(south, 500, type);
