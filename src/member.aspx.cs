@@ -28,6 +28,8 @@ public partial class Member : System.Web.UI.Page
         OleDbDataAdapter da = new OleDbDataAdapter(str, objConn);
         DataTable dtble = new DataTable();
         da.Fill(dtble);
+        if (dtble.Rows.Count == 0)
+            dtble.Rows.Add(dtble.NewRow());
         lblBank1.Text = dtble.Rows[0]["Bank"].ToString();
         lblCredit.Text = dtble.Rows[0]["Credit"].ToString();
         lblThrift.Text = dtble.Rows[0]["Thrift"].ToString();
@@ -50,6 +52,7 @@ public partial class Member : System.Web.UI.Page
         OleDbDataAdapter da = new OleDbDataAdapter(str, objConn);
         DataTable dtbl = new DataTable();
         da.Fill(dtbl);
+        objConn.Close();
         ddlDistict.DataSource = dtbl;
         ddlDistict.DataTextField = "CityName";
         ddlDistict.DataValueField = "CityID";
@@ -65,6 +68,7 @@ public partial class Member : System.Web.UI.Page
             LoadMemberChartList(cityId);
             NonliquedityList(cityId);
             liquedityLIst(cityId);
+            objConn.Close();
             
         }
     }

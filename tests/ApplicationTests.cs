@@ -53,6 +53,18 @@ public class ApplicationTests
     }
 
     [Fact]
+    public void WithoutAnEMailTheStoredApplicationStillGetsItsNumberAndSaysNoMailWasSent()
+    {
+        string name = Site.Unique("No Mail ");
+        var form = Form(name);
+        form["txtEmail"] = "";
+        string page = Submit(form, Site.Unique("nomail") + ".jpg");
+
+        Assert.Equal(Site.Sql("select RecruitmentId from Application where NameOfApplicant = '" + name + "'"), Site.Text(page, "AppNo"));
+        Assert.Contains("the confirmation mail could not be sent", page);
+    }
+
+    [Fact]
     public void NoPhotoAPngOrAStoredPhotoNameIsRefusedAndNothingStored()
     {
         string name = Site.Unique("Refused ");

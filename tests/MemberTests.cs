@@ -53,4 +53,17 @@ public class MemberTests
         Assert.Equal(north, Site.Text(page, "lblDistict"));
         Assert.Equal("313", Site.Text(page, "Total"));
     }
+
+    [Fact]
+    public void ADistrictWithoutAChartShowsAnEmptyChartNotTheOneBefore()
+    {
+        string bare = Site.Unique("Bare ");
+        string bareId = Site.Sql("insert into City (CityName) values ('" + bare + "'); select last_insert_rowid();");
+        string type = Site.Sql("insert into Type (TypeName) values ('Credit'); select last_insert_rowid();");
+        string chosen = Choose(District(Site.Unique("North "), 300, type));
+
+        string page = Choose(bareId, chosen);
+        Assert.Equal(bare, Site.Text(page, "lblDistict"));
+        Assert.Equal("", Site.Text(page, "Total"));
+    }
 }

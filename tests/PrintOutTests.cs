@@ -52,13 +52,14 @@ public class PrintOutTests
     }
 
     [Fact]
-    public void AnUnknownOrEmptyNumberIsAnsweredWithAnAlert()
+    public void AnUnknownEmptyOrNonNumericNumberIsAnsweredWithAnAlert()
     {
         string unknown = Show((int.Parse("0" + Site.Sql("select max(RecruitmentId) from Application")) + 1000).ToString());
         Assert.Contains("<script>alert('Record with this application number does not exist.Please enter valid application Number.')</script>", unknown);
         Assert.Contains("id=\"txtAppliNo\"", unknown);
         Assert.DoesNotContain("id=\"lblName\"", unknown);
 
+        Assert.Contains("<script>alert('Record with this application number does not exist.Please enter valid application Number.')</script>", Show("No. 12"));
         Assert.Contains("<script>alert('Please enter your application number.')</script>", Show(""));
     }
 }

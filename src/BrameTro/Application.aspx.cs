@@ -172,10 +172,18 @@ public partial class Application : System.Web.UI.Page
 			 txtRemitYear.Text, TextBox2.Text, txtPaybleAt.Text, txtLanguage2.Text,
 			 txtLanguage3.Text, txtLang4.Text, txtLang5.Text);
 
+			string mailFailed = "";
+			try
+			{
 			SendMail(RecruitmentId);
+			}
+			catch (Exception)
+			{
+			mailFailed = "&MailFailed=1";
+			}
 		   
 			string RcmId= Convert.ToString(RecruitmentId);
-			Response.Redirect("success.aspx?AppNo="+RcmId);
+			Response.Redirect("success.aspx?AppNo="+RcmId+mailFailed);
 			funClear();
 
 			}
@@ -1029,7 +1037,9 @@ protected void SendMail(int RecruitmentId)
 	client.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["FROMEMAIL"], System.Configuration.ConfigurationManager.AppSettings["FROMPWD"]);
 
 	client.EnableSsl = true;
-	client.Send(MSG);
+	using (MSG)
+	using (client)
+		client.Send(MSG);
 }
 }
 }

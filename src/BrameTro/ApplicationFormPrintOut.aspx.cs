@@ -28,9 +28,10 @@ namespace BrameTro
 
             if (txtAppliNo.Text != "")
             {
-                applicationNo = Convert.ToInt32(txtAppliNo.Text);
-
-                appDel = obj.sendApplicationDetails(applicationNo);
+                if (int.TryParse(txtAppliNo.Text, out applicationNo))
+                    appDel = obj.sendApplicationDetails(applicationNo);
+                else
+                    appDel[0, 0] = "NotFound";
 
                 if (appDel[0, 0].ToString() == "NotFound")
                 {
