@@ -39,8 +39,7 @@ public partial class Application : System.Web.UI.Page
 	private void getMaxNo()
 	{
 		int maxValue = 0;
-		System.Data.DataTable appsubmit = new System.Data.DataTable();
-		appsubmit = objApplication.getMaxRecuitId();
+		System.Data.DataTable appsubmit = objApplication.getMaxRecuitId();
 		maxValue = Convert.ToInt32(appsubmit.Rows[0]["MaxRecruitmentId"].ToString());
 	}
 
@@ -182,8 +181,7 @@ public partial class Application : System.Web.UI.Page
 			mailFailed = "&MailFailed=1";
 			}
 		   
-			string RcmId= Convert.ToString(RecruitmentId);
-			Response.Redirect("success.aspx?AppNo="+RcmId+mailFailed);
+			Response.Redirect("success.aspx?AppNo="+RecruitmentId+mailFailed);
 			funClear();
 
 			}
