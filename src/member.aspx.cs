@@ -75,7 +75,6 @@ public partial class Member : System.Web.UI.Page
     protected void NonliquedityList(int cityId)
     {
 
-        int cityid = Convert.ToInt32(ddlDistict.SelectedValue);
         string post = "Select * from MemberList m , City c , Type t  where c.CityID = m.CityID and t.TypeID = m.TypeID and liquedity=0 and m.CityID=" + cityId + " ";
         OleDbDataAdapter da = new OleDbDataAdapter(post, objConn);
         DataTable dtbl = new DataTable();
@@ -86,7 +85,6 @@ public partial class Member : System.Web.UI.Page
     }
     protected void liquedityLIst(int cityId)
     {
-        int cityid = Convert.ToInt32(ddlDistict.SelectedValue);
         string post = "Select * from MemberList m , City c , Type t where c.CityID = m.CityID and t.TypeID = m.TypeID and  liquedity=1 and m.CityID=" + cityId + " ";
         OleDbDataAdapter da = new OleDbDataAdapter(post, objConn);
         DataTable dtbl = new DataTable();
