@@ -47,10 +47,10 @@ namespace BrameTro
                     AppliNoSubmit.Visible = false;
                     AppliPrint.Visible = true;
 
-                    lblRecruitmentId.Text = Convert.ToString(appDel[0, 0].ToString());
+                    lblRecruitmentId.Text = appDel[0, 0].ToString();
                     lblPost.Text = appDel[0, 1].ToString();
                     lblName.Text = appDel[0, 3].ToString();
-                    lblFathername.Text = appDel[0, 4].ToString(); ;
+                    lblFathername.Text = appDel[0, 4].ToString();
                     lblDBDay.Text = appDel[0, 5].ToString();
                     lblDBMon.Text = appDel[0, 6].ToString();
                     lblDBYear.Text = appDel[0, 7].ToString();
